@@ -71,7 +71,7 @@ namespace QuabeDor
                 for ( int i=0; i<this.versionString.Length; ++i)
                 {
                     this.box[i] = new BGBox();
-                    this.box[i].BackgroundImageMode = ImageOperationMode.normal;
+                    this.box[i].BackgroundImageMode = ImageOperationMode.Normal;
                     // Only digits, '.' and 'V' get a picture. '/' and any other character still
                     // get a box with no picture, which takes up that box's width.
                     switch (this.versionString[i])

@@ -121,7 +121,7 @@ namespace QuabeDor
             // 
             this.bgBox1.BackColor = System.Drawing.Color.Transparent;
             this.bgBox1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("bgBox1.BackgroundImage")));
-            this.bgBox1.BackgroundImageMode = GUIComponentLib.ImageOperationMode.stretch;
+            this.bgBox1.BackgroundImageMode = GUIComponentLib.ImageOperationMode.Stretch;
             this.bgBox1.BoxGroup = null;
             this.bgBox1.Image = ((System.Drawing.Image)(resources.GetObject("bgBox1.Image")));
             this.bgBox1.Index = 0;
@@ -139,7 +139,7 @@ namespace QuabeDor
             // 
             this.bgBox2.BackColor = System.Drawing.Color.Transparent;
             this.bgBox2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("bgBox2.BackgroundImage")));
-            this.bgBox2.BackgroundImageMode = GUIComponentLib.ImageOperationMode.stretch;
+            this.bgBox2.BackgroundImageMode = GUIComponentLib.ImageOperationMode.Stretch;
             this.bgBox2.BoxGroup = null;
             this.bgBox2.Image = ((System.Drawing.Image)(resources.GetObject("bgBox2.Image")));
             this.bgBox2.Index = 0;

@@ -23,5 +23,10 @@ namespace QuabeDor
         public void Close()
         {
         }
+
+        public void BarCodeRead()
+        {
+            QuabeDorDLL.BarCode2DRead();
+        }
     }
 }
