@@ -46,6 +46,10 @@ namespace QuabeDor.Tests
         public virtual void Dispose()
         {
             Console.SetOut(Stdout);
+            foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+            {
+                f.Dispose();
+            }
             if (Main != null)
             {
                 Main.Dispose();
@@ -72,6 +76,15 @@ namespace QuabeDor.Tests
                 ini = ini.Replace(edits[i], edits[i + 1]);
             }
             File.WriteAllText(Environment.GetEnvironmentVariable("QUABEDOR_TABLET_INI"), ini);
+        }
+
+        /// <summary>
+        /// Writes an executable shell script.
+        /// </summary>
+        protected static void Script(string path, string body)
+        {
+            File.WriteAllText(path, "#!/bin/sh\n" + body + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + path).WaitForExit();
         }
 
         protected FormMain Start()
@@ -170,11 +183,14 @@ namespace QuabeDor.Tests
             timer.Dispose();
         }
 
-        protected static T OpenForm<T>() where T : Form
+        /// <summary>
+        /// The open window of that type, and with that title where one is given.
+        /// </summary>
+        protected static T OpenForm<T>(string text = null) where T : Form
         {
             foreach (Form f in Application.OpenForms)
             {
-                if (f is T && !f.IsDisposed)
+                if (f is T && !f.IsDisposed && (text == null || f.Text == text))
                 {
                     return (T)f;
                 }
