@@ -383,7 +383,7 @@ namespace QuabeDor
                 Image img = (Image)(b);
 
                 cam.CurrentImage = img;
-                pictureName = pictureFolder + "\\" + pictureFilename;
+                pictureName = Path.Combine(pictureFolder, pictureFilename);
 
                 // The JPEG is saved from the copy read back from the clipboard, not from b, so the
                 // clipboard is overwritten on every snapshot.

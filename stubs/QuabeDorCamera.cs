@@ -1,7 +1,9 @@
 // Stand-in for the DirectShow webcam capture (a device behind a framework that cannot run here).
 // The frame is the picture that tablet.ini names under [Camera], scaled to the size asked, else a
 // plain fill; the preview control shows it while the camera is open. Click() hands out a copy of
-// the frame as a DirectShow sample grabber does: 24-bit rows, bottom-up.
+// the frame as a DirectShow sample grabber does: bottom-up rows of blue, green, red. Mono's
+// GDI+ (libgdiplus) reads a 24-bit buffer given to a Bitmap as four bytes a pixel, so each pixel
+// here takes four bytes (the fourth unused) and Stride says so; FormCamera's code stays as it is.
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -29,7 +31,7 @@ namespace QuabeDor
             this.width = width;
             this.height = height;
             this.preview = preview;
-            frame = new Bitmap(width, height, PixelFormat.Format24bppRgb);
+            frame = new Bitmap(width, height, PixelFormat.Format32bppRgb);
             using (Graphics g = Graphics.FromImage(frame))
             {
                 string picture = TabletIni.Value("Camera", "Picture", "");
@@ -61,7 +63,7 @@ namespace QuabeDor
 
         public int Stride
         {
-            get { return (width * 3 + 3) / 4 * 4; }
+            get { return width * 4; }
         }
 
         /// <summary>
@@ -70,7 +72,7 @@ namespace QuabeDor
         public IntPtr Click()
         {
             IntPtr buffer = Marshal.AllocCoTaskMem(Stride * height);
-            BitmapData data = frame.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
+            BitmapData data = frame.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format32bppRgb);
             byte[] row = new byte[Stride];
             for (int y = 0; y < height; y++)
             {

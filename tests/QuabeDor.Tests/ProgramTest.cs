@@ -19,16 +19,21 @@ namespace QuabeDor.Tests
     /// </summary>
     public abstract class ProgramTest : IDisposable
     {
-        protected static readonly string Work = Path.Combine(Path.GetTempPath(), "quabedor-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
+        protected static readonly string Work = Path.Combine(Path.GetTempPath(), "quabedor-tests");
         private static readonly string ShippedTablet = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tablet.ini"));
         private static readonly TextWriter Stdout = Console.Out;
 
         protected readonly StringWriter Device = new StringWriter();
         protected readonly QuabeDorRegistry Registry = new QuabeDorRegistry();
         protected FormMain Main;
+        private static bool answering;
 
         static ProgramTest()
         {
+            if (Directory.Exists(Work))
+            {
+                Directory.Delete(Work, true);
+            }
             Directory.CreateDirectory(Path.Combine(Work, "Documents"));
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Work, "registry"));
             Environment.SetEnvironmentVariable("QUABEDOR_TABLET_INI", Path.Combine(Work, "tablet.ini"));
@@ -99,6 +104,10 @@ namespace QuabeDor.Tests
 
         protected static void Pump()
         {
+            if (answering)
+            {
+                return;
+            }
             for (int i = 0; i < 5; i++)
             {
                 Application.DoEvents();
@@ -171,13 +180,20 @@ namespace QuabeDor.Tests
         }
 
         /// <summary>
-        /// Runs answer on the next timer tick, while the dialog that act opens is modal.
+        /// Runs answer on the next timer tick, while the dialog that act opens is modal. The
+        /// answer does not pump: a nested loop after the dialog is gone keeps it from returning.
         /// </summary>
         protected static void WhileModal(Action act, Action answer)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 300;
-            timer.Tick += delegate { timer.Stop(); answer(); };
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                answering = true;
+                answer();
+                answering = false;
+            };
             timer.Start();
             act();
             timer.Dispose();
@@ -199,15 +215,15 @@ namespace QuabeDor.Tests
         }
 
         /// <summary>
-        /// Presses the button of the open message box that answers result.
+        /// Presses the button of the open message box that has that text.
         /// </summary>
-        protected static void Answer(DialogResult result)
+        protected static void Answer(string button)
         {
             foreach (Form f in Application.OpenForms)
             {
                 foreach (Control c in f.Controls)
                 {
-                    if (c is Button && ((Button)c).DialogResult == result && f.GetType().Name.Contains("MessageBox"))
+                    if (c is Button && c.Text == button && f.GetType().Name == "MessageBoxForm")
                     {
                         ((Button)c).PerformClick();
                         return;
