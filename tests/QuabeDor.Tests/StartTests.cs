@@ -108,5 +108,16 @@ namespace QuabeDor.Tests
             Assert.True(Field<Form>("formNetwork").Visible);
             Assert.Null(Field<Form>("formNetworkLED"));
         }
+
+        [Fact]
+        public void ReadOfAMissingSettingLeavesTheValueAsItWas()
+        {
+            string value = "earlier";
+            Assert.False(Registry.RegistryRead("CameraVideoStored", ref value));
+            Assert.Equal("earlier", value);
+            Registry.RegistryWrite("CameraVideoStored", "");
+            Assert.True(Registry.RegistryRead("CameraVideoStored", ref value));
+            Assert.Equal("", value);
+        }
     }
 }

@@ -1,0 +1,70 @@
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using GUIComponentLib;
+using Xunit;
+
+namespace QuabeDor.Tests
+{
+    public class VirtualMouseTests : ProgramTest
+    {
+        /// <summary>
+        /// Real pointer events on the X display, which reach the program's windows.
+        /// </summary>
+        private static void Pointer(string actions)
+        {
+            Process.Start("xdotool", actions).WaitForExit();
+            Pump();
+        }
+
+        private FormVirtualMouse OpenVirtualMouse()
+        {
+            Start();
+            Send(32817);
+            Click(Field<BGBox>("bgBoxF1ApplicationVirtualMouse"));
+            FormVirtualMouse mouse = Field<FormVirtualMouse>("virtualMouseForm");
+            Call(mouse, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            return mouse;
+        }
+
+        [Fact]
+        public void VirtualMouseTurnsTheNextLeftClickIntoARightClick()
+        {
+            FormVirtualMouse mouse = OpenVirtualMouse();
+            Assert.True(mouse.Visible);
+            Assert.True(mouse.IsRightKey);
+            Assert.True(Shows(mouse.BackgroundImage, "EN_MouseRight"));
+
+            Point panel = Main.PointToScreen(new Point(300, 100));
+            Pointer("mousemove " + panel.X + " " + panel.Y + " mousedown 1");
+            Pointer("mouseup 1");
+            Assert.Equal(new[] { "MouseRightButton_Down", "MouseRightButton_Up" }, Lines().Where(l => l.StartsWith("MouseRight")).ToArray());
+            Assert.False(mouse.IsRightKey);
+            Assert.True(Shows(mouse.BackgroundImage, "EN_MouseLeft"));
+
+            Point before = mouse.Location;
+            Mouse(mouse, "Down", 5, 5);
+            Mouse(mouse, "Move", 15, 25);
+            Mouse(mouse, "Up", 15, 25);
+            Assert.Equal(new Point(before.X + 10, before.Y + 20), mouse.Location);
+
+            Click(Field<BGBox>("bgBoxF1ApplicationVirtualMouse"));
+            Assert.True(mouse.IsDisposed);
+            Assert.Null(Field<FormVirtualMouse>("virtualMouseForm"));
+        }
+
+        [Fact]
+        public void ReleaseInsideTheButtonKeepsTheMode()
+        {
+            FormVirtualMouse mouse = OpenVirtualMouse();
+            Point panel = Main.PointToScreen(new Point(300, 100));
+            Point button = mouse.PointToScreen(new Point(mouse.ClientSize.Width / 2, mouse.ClientSize.Height / 2));
+            Pointer("mousemove " + panel.X + " " + panel.Y + " mousedown 1");
+            Pointer("mousemove " + button.X + " " + button.Y + " mouseup 1");
+            Assert.Contains("MouseRightButton_Up", Lines());
+            Assert.True(mouse.IsRightKey);
+            mouse.IsRightKey = false;
+        }
+    }
+}
