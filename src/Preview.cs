@@ -23,7 +23,7 @@ namespace QuabeDor
         private bool isdelete = false;
 
         /// <summary>
-        /// Lets the caller tell a delete from a return once the form has been disposed.
+        /// Lets the caller tell a delete from a return once the form has been closed.
         /// </summary>
         public bool GetIsdelete
         {
@@ -55,7 +55,7 @@ namespace QuabeDor
             {
                 FormCamera.bitmap.Dispose();
             }
-            this.Dispose();
+            this.Close();
         }
 
         public void button2_Click(object sender, EventArgs e)
@@ -71,8 +71,8 @@ namespace QuabeDor
             {
                 File.Delete(FormCamera.pictureName);
             }
-            // Disposing closes the form, so nothing in it should be used after this point.
-            this.Dispose();
+            // Closing ends the modal preview, and disposes a preview that was opened with Show.
+            this.Close();
         }
         /// <summary>
         /// Dispose the components

@@ -232,12 +232,14 @@ namespace QuabeDor
         }
 
         /// <summary>
-        /// 0 when the recording file was created, 1 where it cannot be.
+        /// 0 when the recording file was created, 1 where it cannot be. Its folder is first made
+        /// as Mono's file layer reads the path (each backslash a separator, under MONO_IOMAP).
         /// </summary>
         public static uint VideoRecordStart(string fileName)
         {
             try
             {
+                Directory.CreateDirectory(Path.GetDirectoryName(fileName.Replace('\\', '/')));
                 File.Create(fileName).Close();
             }
             catch

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using GUIComponentLib;
 using Xunit;
@@ -10,20 +11,17 @@ namespace QuabeDor.Tests
     public class CameraTests : ProgramTest
     {
         private readonly string pictures = Path.Combine(Work, "pictures");
-        private readonly string videos = Path.Combine(Work, "videos");
 
         public CameraTests()
         {
-            foreach (string folder in new[] { pictures, videos })
+            if (Directory.Exists(pictures))
             {
-                if (Directory.Exists(folder))
-                {
-                    Directory.Delete(folder, true);
-                }
+                Directory.Delete(pictures, true);
             }
+            // The default video folder, C:\Webcam, is made in the working directory.
+            Directory.SetCurrentDirectory(Work);
             Registry.RegistryWrite("F1L", "WebcamSplash");
             Registry.RegistryWrite("CameraPictureStored", pictures);
-            Registry.RegistryWrite("CameraVideoStored", videos);
             Registry.RegistryWrite("CameraShowPreview", "False");
             Registry.RegistryWrite("CameraPreviewSecond", "-1");
         }
@@ -104,10 +102,12 @@ namespace QuabeDor.Tests
             Assert.Single(Snapshots());
             Assert.False(Preview.IsCameraPreviewing);
             Assert.Null(OpenForm<Preview>());
+            Assert.True(camera.Enabled);
 
             WhileModal(() => Click(Box(camera, "bgBoxMainSnapshot")), () => Click(Get<BGBox>(OpenForm<Preview>(), "bgBox2")));
             Assert.Single(Snapshots());
             Assert.Null(OpenForm<Preview>());
+            Assert.True(camera.Enabled);
         }
 
         [Fact]
@@ -128,14 +128,23 @@ namespace QuabeDor.Tests
         }
 
         [Fact]
-        public void RecordStartsAWmvFileAndTheSecondPressStopsIt()
+        public void RecordInTheDefaultFolderStartsAWmvFileAndTheSecondPressStopsIt()
         {
             FormCamera camera = OpenCamera();
             Panel review = Get<Panel>(camera, "panelReview");
-            Click(Box(camera, "bgBoxMainRecord"));
-            string[] files = Directory.GetFiles(videos, "*.wmv");
+            bool error = false;
+            WhileModal(() => Click(Box(camera, "bgBoxMainRecord")), () =>
+            {
+                error = Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm");
+                if (error)
+                {
+                    Answer("OK");
+                }
+            });
+            Assert.False(error);
+            string[] files = Directory.GetFiles(Work, "*.wmv", SearchOption.AllDirectories);
             Assert.Single(files);
-            Assert.Equal("VideoRecordStart " + videos + "\\" + Path.GetFileName(files[0]), Lines()[Lines().Length - 1]);
+            Assert.Equal(@"VideoRecordStart C:\Webcam\" + Path.GetFileName(files[0]), Lines()[Lines().Length - 1]);
             Assert.True(Get<BGPanel>(camera, "bgPanelRecord").Visible);
             Assert.False(Get<BGPanel>(camera, "bgPanelMainCamera").Visible);
             Assert.Null(review.BackgroundImage);

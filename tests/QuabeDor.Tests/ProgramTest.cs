@@ -30,10 +30,8 @@ namespace QuabeDor.Tests
 
         static ProgramTest()
         {
-            if (Directory.Exists(Work))
-            {
-                Directory.Delete(Work, true);
-            }
+            // rm, as MONO_IOMAP reads the backslash in the camera's folder "C:\Webcam" as a separator.
+            System.Diagnostics.Process.Start("rm", "-rf " + Work).WaitForExit();
             Directory.CreateDirectory(Path.Combine(Work, "Documents"));
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Work, "registry"));
             Environment.SetEnvironmentVariable("QUABEDOR_TABLET_INI", Path.Combine(Work, "tablet.ini"));
@@ -167,6 +165,15 @@ namespace QuabeDor.Tests
         {
             Message m = Message.Create(Main.Handle, msg, (IntPtr)wParam, lParam);
             Call(Main, "WndProc", m);
+        }
+
+        /// <summary>
+        /// Real pointer events on the X display, which reach the program's windows.
+        /// </summary>
+        protected static void Pointer(string actions)
+        {
+            System.Diagnostics.Process.Start("xdotool", actions).WaitForExit();
+            Pump();
         }
 
         protected static void Click(Control c)
