@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,15 +8,6 @@ namespace QuabeDor.Tests
 {
     public class VirtualMouseTests : ProgramTest
     {
-        /// <summary>
-        /// Real pointer events on the X display, which reach the program's windows.
-        /// </summary>
-        private static void Pointer(string actions)
-        {
-            Process.Start("xdotool", actions).WaitForExit();
-            Pump();
-        }
-
         private FormVirtualMouse OpenVirtualMouse()
         {
             Start();
