@@ -51,7 +51,7 @@ namespace QuabeDor
             // 
             this.bgBoxBrightnessBar.BackgroundImageMode = GUIComponentLib.ImageOperationMode.Normal;
             this.bgBoxBrightnessBar.BoxGroup = null;
-            this.bgBoxBrightnessBar.Index = 0;
+            this.bgBoxBrightnessBar.Index = -1;
             this.bgBoxBrightnessBar.Location = new System.Drawing.Point(73, 34);
             this.bgBoxBrightnessBar.Name = "bgBoxBrightnessBar";
             this.bgBoxBrightnessBar.Selected = false;

@@ -296,9 +296,10 @@ namespace QuabeDor
             if (cam != null)
             {
                 // The grabber must release the device before InitFilterGraph opens the same device
-                // for recording. Stopping a recording rebuilds cam below once the graph has been
-                // torn down.
+                // for recording, and is dropped so that no snapshot uses it. Stopping a recording
+                // rebuilds cam below once the graph has been torn down.
                 cam.Dispose(); // <-- *** 這就是關鍵：先停止 Grabber，釋放鏡頭
+                cam = null;
             }
             // The shared flag blocks a second start or stop while one is still running. It is set
             // before the native calls and cleared after them.
@@ -327,6 +328,11 @@ namespace QuabeDor
                     if (rt != 0)
                     {
                         MessageBox.Show("Video Record Start Error");
+                        // Nothing records, so the preview comes back as after a stop and the
+                        // state stays as it was.
+                        QuabeDorDLL.DeinitFilterGraph();
+                        cam = new QuabeDorCamera(VIDEODEVICE, VIDEOWIDTH, VIDEOHEIGHT, VIDEOBITSPERPIXEL, panelReview);
+                        break;
                     }
                     currentStatus = playmode.record;  //正在錄像 
                     break;
@@ -366,10 +372,15 @@ namespace QuabeDor
                 Cursor.Current = Cursors.WaitCursor;
 
                 // The buffer from the previous snapshot is freed only now. The Bitmap built on
-                // m_ip reads that memory directly, so it has to stay valid for as long as that
-                // Bitmap and the preview showing it are in use.
+                // m_ip reads that memory directly, so a preview still showing that Bitmap is
+                // closed first.
                 if (m_ip != IntPtr.Zero)
                 {
+                    timer_HidePreview.Stop();
+                    if (pre != null)
+                    {
+                        pre.Dispose();
+                    }
                     Marshal.FreeCoTaskMem(m_ip);
                     m_ip = IntPtr.Zero;
                 }

@@ -841,23 +841,23 @@ namespace QuabeDor
                     break;
                 // Hot Keys
                 case WM_HOTKEYF1S:
-                    registryHandler.RegistryRead( (string)this.INMapping_FunctionButton[1], ref s );
+                    registryHandler.RegistryRead( (string)this.INMapping_FunctionButton[0], ref s );
                     this.Process_Execute( s );
                     break;
                 case WM_HOTKEYF1L:
-                    registryHandler.RegistryRead((string)this.INMapping_FunctionButton[2], ref s);
+                    registryHandler.RegistryRead((string)this.INMapping_FunctionButton[1], ref s);
                     this.Process_Execute(s);
                     break;
                 case WM_HOTKEYF2S:
-                    registryHandler.RegistryRead((string)this.INMapping_FunctionButton[3], ref s);
+                    registryHandler.RegistryRead((string)this.INMapping_FunctionButton[2], ref s);
                     this.Process_Execute(s);
                     break;
                 case WM_HOTKEYF2L:
-                    registryHandler.RegistryRead((string)this.INMapping_FunctionButton[4], ref s);
+                    registryHandler.RegistryRead((string)this.INMapping_FunctionButton[3], ref s);
                     this.Process_Execute(s);
                     break;
                 case WM_HOTKEYF3S:
-                    registryHandler.RegistryRead((string)this.INMapping_FunctionButton[5], ref s);
+                    registryHandler.RegistryRead((string)this.INMapping_FunctionButton[4], ref s);
                     this.Process_Execute(s);
                     break;
                 case WM_HOTKEYF3L:
@@ -898,7 +898,16 @@ namespace QuabeDor
                     // dropped. The count decides which overlay is used: 0 or 1 batteries use
                     // formBatteryOne, and 2 use formBatteryTwo. Other counts show nothing.
                     this.batteryInformation = wmiHandler.GetWMI_BatteryInformation();  
-                    this.formBatteryOne.ShowBattery( 0, this.batteryInformation );
+                    switch ( this.batteryInformation.Count )
+                    {
+                        case 0:
+                        case 1:
+                            this.formBatteryOne.ShowBattery( 0, this.batteryInformation );
+                            break;
+                        case 2:
+                            this.formBatteryTwo.ShowBattery( 0, this.batteryInformation );
+                            break;
+                    }
                     this.batteryInformation.Clear();
                     this.batteryInformation = null;
                     break;

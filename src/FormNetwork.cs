@@ -291,11 +291,11 @@ namespace QuabeDor
         }
 
         /// <summary>
-        /// Moves the selection down one row, wrapping from GPS back to Wi-Fi. Unlike ShowNetworkUp,
-        /// this does not call ShowForm.
+        /// Moves the selection down one row, wrapping from GPS back to Wi-Fi.
         /// </summary>
         public void ShowNetworkDown()
         {
+            ShowForm();
             if (bgPanelSelect == bgPanelNetworkWiFi)
             {
                 BGPanelSelect = bgPanelNetworkBluetooth;

@@ -375,6 +375,7 @@ namespace QuabeDor
         /// </summary>
         public void ShowNetworkDown()
         {
+            ShowForm();
             // Down moves the selection from Indicator back around to WiFi, following the same row
             // order as Up.
             if (bgPanelSelect == bgPanelNetworkWiFi)

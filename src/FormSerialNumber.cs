@@ -196,9 +196,9 @@ namespace QuabeDor
             {
                 // Disposing and clearing the static reference lets the next toggle call create a
                 // fresh dialog.
+                formSerialNumber.Visible = false;
                 formSerialNumber.Dispose();
                 formSerialNumber = null;
-                formSerialNumber.Visible = false;
             }
             catch { }
         }

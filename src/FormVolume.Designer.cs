@@ -51,7 +51,7 @@ namespace QuabeDor
             // 
             this.bgBoxVolumeBar.BackgroundImageMode = GUIComponentLib.ImageOperationMode.Normal;
             this.bgBoxVolumeBar.BoxGroup = null;
-            this.bgBoxVolumeBar.Index = 0;
+            this.bgBoxVolumeBar.Index = -1;
             this.bgBoxVolumeBar.Location = new System.Drawing.Point(73, 34);
             this.bgBoxVolumeBar.Name = "bgBoxVolumeBar";
             this.bgBoxVolumeBar.Selected = false;

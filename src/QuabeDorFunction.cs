@@ -73,13 +73,16 @@ namespace QuabeDor
             p.StartInfo.RedirectStandardError = true;
             p.StartInfo.CreateNoWindow = true;
             p.Start();
+            p.BeginErrorReadLine();
             if (confirm != null)
             {
                 p.StandardInput.WriteLine(confirm);
                 p.StandardInput.WriteLine("exit");
             }
-            // Output is read to the end before waiting, so the process cannot stall on a full
-            // output pipe. The wait afterwards is capped at 500 ms.
+            p.StandardInput.Close();
+            // The error stream is drained in the background and the input is closed, and output
+            // is read to the end before waiting, so the process cannot stall on a full pipe or
+            // wait for more input. The wait afterwards is capped at 500 ms.
             string strRst = p.StandardOutput.ReadToEnd();
             p.WaitForExit(500);
             p.Close();

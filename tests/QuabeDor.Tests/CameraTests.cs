@@ -29,7 +29,7 @@ namespace QuabeDor.Tests
         private FormCamera OpenCamera()
         {
             Start();
-            Send(32818);
+            Send(32819);
             return OpenForm<FormCamera>();
         }
 
@@ -51,7 +51,7 @@ namespace QuabeDor.Tests
             Assert.NotNull(Get<Panel>(camera, "panelReview").BackgroundImage);
             Assert.False(FormMain.IsInitializingCamera);
 
-            Send(32818);
+            Send(32819);
             Assert.True(camera.IsDisposed);
             Assert.Null(OpenForm<FormCamera>());
         }
@@ -119,12 +119,17 @@ namespace QuabeDor.Tests
             Click(Box(camera, "bgBoxMainSnapshot"));
             Preview preview = OpenForm<Preview>();
             Assert.True(preview.Visible);
+            // A second snapshot closes the first preview, whose picture it frees.
+            Click(Box(camera, "bgBoxMainSnapshot"));
+            Assert.True(preview.IsDisposed);
+            preview = OpenForm<Preview>();
+            Assert.True(preview.Visible);
             Assert.True(camera.timer_HidePreview.Enabled);
             Call(camera, "timer_HidePreview_Tick", null, System.EventArgs.Empty);
             Assert.False(preview.IsDisposed);
             Call(camera, "timer_HidePreview_Tick", null, System.EventArgs.Empty);
             Assert.True(preview.IsDisposed);
-            Assert.Single(Snapshots());
+            Assert.Equal(2, Snapshots().Length);
         }
 
         [Fact]

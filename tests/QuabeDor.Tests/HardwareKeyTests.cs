@@ -122,7 +122,7 @@ namespace QuabeDor.Tests
             Script(program, "touch " + marker);
             Registry.RegistryWrite("F2S", program);
             Start();
-            Send(32819);
+            Send(32820);
             WaitFor(marker);
             Assert.True(File.Exists(marker));
         }
@@ -134,7 +134,8 @@ namespace QuabeDor.Tests
             string typed = Path.Combine(Work, "typed");
             Directory.CreateDirectory(bin);
             File.Delete(typed);
-            Script(Path.Combine(bin, "cmd"), "while read line; do echo \"$line\" >> " + typed + ".part; [ \"$line\" = exit ] && break; done\nmv " + typed + ".part " + typed);
+            // Much on the error stream first, as a cmd that complains does.
+            Script(Path.Combine(bin, "cmd"), "head -c 200000 /dev/zero >&2\nwhile read line; do echo \"$line\" >> " + typed + ".part; [ \"$line\" = exit ] && break; done\nmv " + typed + ".part " + typed);
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
             try
@@ -249,7 +250,7 @@ namespace QuabeDor.Tests
             Tablet("BarCode2D=False", "BarCode2D=True");
             Start();
             Assert.Equal("barcode", Reg("F3S"));
-            Send(32821);
+            Send(32822);
             Assert.Equal("BarCode2DRead", Tail(1)[0]);
             Main.Dispose();
 

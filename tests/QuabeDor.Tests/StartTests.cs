@@ -91,6 +91,12 @@ namespace QuabeDor.Tests
             Assert.True(one.Visible);
             Assert.False(two.Visible);
             Assert.Equal("80 %", Get<Label>(one, "label1").Text);
+
+            Tablet(oneBattery, oneBattery + "\n[Win32_Battery]\nEstimatedChargeRemaining=35");
+            Send(32827);
+            Assert.True(two.Visible);
+            Assert.False(one.Visible);
+            Assert.Equal("35 %", Get<Label>(two, "label2").Text);
         }
 
         [Fact]

@@ -14,6 +14,7 @@ namespace QuabeDor.Tests
             Send(32817);
             Click(Field<BGBox>("bgBoxF1ApplicationVirtualMouse"));
             FormVirtualMouse mouse = Field<FormVirtualMouse>("virtualMouseForm");
+            Mouse(mouse, "Down", 5, 5);
             Call(mouse, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             return mouse;
         }
@@ -38,6 +39,13 @@ namespace QuabeDor.Tests
             Mouse(mouse, "Move", 15, 25);
             Mouse(mouse, "Up", 15, 25);
             Assert.Equal(new Point(before.X + 10, before.Y + 20), mouse.Location);
+
+            // A drag with the real pointer moves the button and leaves the mode as it was.
+            before = mouse.Location;
+            Point grab = mouse.PointToScreen(new Point(17, 25));
+            Pointer("mousemove " + grab.X + " " + grab.Y + " mousedown 1 mousemove " + (grab.X - 30) + " " + (grab.Y - 40) + " mouseup 1");
+            Assert.NotEqual(before, mouse.Location);
+            Assert.False(mouse.IsRightKey);
 
             Click(Field<BGBox>("bgBoxF1ApplicationVirtualMouse"));
             Assert.True(mouse.IsDisposed);
