@@ -125,32 +125,32 @@ namespace QuabeDor
         /// </summary>
         private void ChangeBatteryPicture(GUIComponentLib.BGBox box, int percent)
         {
-            char cgotoItem = 'D';
+            char pictureLevel = 'D';
 
             // The 255 check must come before the range tests, since 255 would otherwise fall
             // through to D.
             if (percent == 255)
             {
-                cgotoItem = 'E';
+                pictureLevel = 'E';
             }
             else if (percent < 50)
             {
-                cgotoItem = 'A';
+                pictureLevel = 'A';
             }
             else if (percent < 75)
             {
-                cgotoItem = 'B';
+                pictureLevel = 'B';
             }
             else if (percent < 100)
             {
-                cgotoItem = 'C';
+                pictureLevel = 'C';
             }
             else if (percent == 100)
             {
-                cgotoItem = 'D';
+                pictureLevel = 'D';
             }
 
-            switch (cgotoItem) 
+            switch (pictureLevel) 
             {
                 case 'A':
                     box.UnselectedBackgroundPicture = Properties.Resources.EN_BatteryPicture_A;

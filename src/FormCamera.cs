@@ -188,15 +188,15 @@ namespace QuabeDor
             }
             // "640 x 480" splits into "640 " and " 480". int.Parse accepts the surrounding spaces.
             // A value with no 'x' throws IndexOutOfRangeException.
-            string[] resolution_tmp = resolution.Split('x');
-            VIDEOWIDTH = int.Parse(resolution_tmp[0]);
-            VIDEOHEIGHT = int.Parse(resolution_tmp[1]);
+            string[] widthAndHeight = resolution.Split('x');
+            VIDEOWIDTH = int.Parse(widthAndHeight[0]);
+            VIDEOHEIGHT = int.Parse(widthAndHeight[1]);
         }
 
         private void InitializePicQuality()
         {
             string quality = "";
-            int quality2 = 80; //default (80) is high
+            int qualityLevel = 80; //default (80) is high
             if (!(registryHandler.RegistryRead("CameraPictureQuality", ref quality)))
             {
                 quality = "High";
@@ -205,25 +205,25 @@ namespace QuabeDor
             // Any unknown text falls back to 80, the same as "High".
             if (quality == "Low") //30
             {
-                quality2 = 30;
+                qualityLevel = 30;
             }
             else if (quality == "Medium") //50
             {
-                quality2 = 50;
+                qualityLevel = 50;
             }
             else if (quality == "High") // 80
             {
-                quality2 = 80;
+                qualityLevel = 80;
             }
             else if (quality == "Best") //100
             {
-                quality2 = 100;
+                qualityLevel = 100;
             }
             else
             {
-                quality2 = 80;
+                qualityLevel = 80;
             }
-            VIDEOQUALITY = quality2;
+            VIDEOQUALITY = qualityLevel;
         }
 
         /// <summary>
@@ -412,20 +412,20 @@ namespace QuabeDor
                 #region 顯示預覽
                 try
                 {
-                    string tmp = "";
-                    string secondtmp = "";
-                    registryHandler.RegistryRead("CameraShowPreview", ref tmp);
-                    registryHandler.RegistryRead("CameraPreviewSecond", ref secondtmp);
+                    string showPreview = "";
+                    string previewSeconds = "";
+                    registryHandler.RegistryRead("CameraShowPreview", ref showPreview);
+                    registryHandler.RegistryRead("CameraPreviewSecond", ref previewSeconds);
                     // bool.Parse throws if the value is not "True" or "False". The catch below
                     // turns that into a message box.
-                    if (bool.Parse(tmp)) //如果為true
+                    if (bool.Parse(showPreview)) //如果為true
                     {
                         pre = new Preview(b);
                         pre.Location = Location;
                         // A negative number of seconds means the preview is modal and stays open
                         // until the user closes it, and the user may delete the saved file from
                         // it. Zero or more starts the one-second countdown timer.
-                        if (Convert.ToInt32(secondtmp) < 0)
+                        if (Convert.ToInt32(previewSeconds) < 0)
                         {
                             pre.ShowDialog();
                             if (pre.GetIsdelete == true)
@@ -439,7 +439,7 @@ namespace QuabeDor
                         else
                         {
                             pre.Show();
-                            PreviewSecond = Convert.ToInt32(secondtmp);
+                            PreviewSecond = Convert.ToInt32(previewSeconds);
                             timer_HidePreview.Start();
                         }
                     }
@@ -542,7 +542,7 @@ namespace QuabeDor
                 }
                 else
                 {
-                    pre.button1_Click(sender, e);
+                    pre.bgBoxReturn_Click(sender, e);
                 }
             }
             catch (Exception ex)

@@ -545,7 +545,7 @@ namespace QuabeDor
 
         protected override void WndProc(ref Message m)
         {
-            int nObject;
+            int nLevel;
             string s = "";
             string[] sInformation;
             string s2 = "";
@@ -567,28 +567,28 @@ namespace QuabeDor
                     // The 1-second timer counts this down and calls BrightnessClearCount after
                     // three ticks with no new brightness event.
                     this.timeOfClearBrightnessCount = 3;
-                    nObject = m.Msg - WM_HOTKEYBRIGHTNESSADD;
+                    nLevel = m.Msg - WM_HOTKEYBRIGHTNESSADD;
                     // The level is stored under the key for the current power source, so battery
                     // and AC each keep their own level.
                     if (FormMain.isDCCharging)
                     {
-                        registryHandler.RegistryWrite("BatteryBrightnessLevel", nObject.ToString() );
+                        registryHandler.RegistryWrite("BatteryBrightnessLevel", nLevel.ToString() );
                     }
                     else
                     {
-                        registryHandler.RegistryWrite("ACBrightnessLevel", nObject.ToString() );
+                        registryHandler.RegistryWrite("ACBrightnessLevel", nLevel.ToString() );
                     }
                     if (formBrightness.Visible)
                     {
-                        formBrightness.ShowBrightness(nObject);
+                        formBrightness.ShowBrightness(nLevel);
                     }
-                    QuabeDorDLL.BrightnessFromWinIO((uint)nObject);
+                    QuabeDorDLL.BrightnessFromWinIO((uint)nLevel);
                 // ACPI HotKeyNotify
                     if ((QuabeDorDLL.bIsShowBrightness) || (formBrightness.Visible))
                     {   
                         this.HideFormQuickly();
                         this.HideOthersForm(formBrightness);
-                        this.formBrightness.ShowBrightness( nObject );
+                        this.formBrightness.ShowBrightness( nLevel );
                     }
                     QuabeDorDLL.bIsShowBrightness = true;
                     break;
@@ -687,20 +687,20 @@ namespace QuabeDor
                 case WM_HOTKEYVOLUME_UP:
                     HideFormQuickly();
                     HideOthersForm( formVolume );
-                    nObject = QuabeDorDLL.Volume_GetVolume();
+                    nLevel = QuabeDorDLL.Volume_GetVolume();
                     // The volume steps are clamped to the range 0 to 8. For example, 8 + 1 stays
                     // at 8, and 0 - 1 stays at 0.
-                    nObject = (nObject + 1) > 8 ? 8 : (nObject + 1);
-                    formVolume.ShowVolume(nObject);
-                    QuabeDorDLL.Volume_SetVolume( nObject );
+                    nLevel = (nLevel + 1) > 8 ? 8 : (nLevel + 1);
+                    formVolume.ShowVolume(nLevel);
+                    QuabeDorDLL.Volume_SetVolume( nLevel );
                     break;
                 case WM_HOTKEYVOLUME_DOWN:
                     HideFormQuickly();
                     HideOthersForm( formVolume );
-                    nObject = QuabeDorDLL.Volume_GetVolume();
-                    nObject = (nObject - 1) < 0 ? 0 : (nObject - 1);
-                    formVolume.ShowVolume(nObject);
-                    QuabeDorDLL.Volume_SetVolume( nObject );
+                    nLevel = QuabeDorDLL.Volume_GetVolume();
+                    nLevel = (nLevel - 1) < 0 ? 0 : (nLevel - 1);
+                    formVolume.ShowVolume(nLevel);
+                    QuabeDorDLL.Volume_SetVolume( nLevel );
                     break;
                 // Wireless LAN/Bluetooth
                 case WM_HOTKEYWIRELESSOFF:
@@ -1063,7 +1063,7 @@ namespace QuabeDor
         /// This runs when the unlock bar fires UnlockEvent. It releases the lock form and unlocks
         /// both button groups. The null check makes a repeated event harmless.
         /// </summary>
-        private void CloseScreenStockHandler(object sender, EventArgs e)
+        private void CloseScreenLockHandler(object sender, EventArgs e)
         {         
             if (screenUnlockBarForm == null)
             {
@@ -1405,7 +1405,7 @@ namespace QuabeDor
             bgBoxFunctionButton.Selected = true;
             
             // Only one lock screen can exist at a time. The menu button is locked before the bar
-            // is shown, and CloseScreenStockHandler undoes both.
+            // is shown, and CloseScreenLockHandler undoes both.
             if (screenUnlockBarForm != null)
             {
                 return;
@@ -1417,7 +1417,7 @@ namespace QuabeDor
             screenUnlockBarForm.BackgroundImage = QuabeDor.Properties.Resources.EN_Background_ScreenLock;
             screenUnlockBarForm.Visible = true;
             screenUnlockBarForm.screenUnlockBar.UnlockEvent += 
-             new EventHandler(CloseScreenStockHandler);
+             new EventHandler(CloseScreenLockHandler);
             this.Visible = false;
             this.timeOfHideForm = 0;
         }

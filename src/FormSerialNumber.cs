@@ -141,25 +141,25 @@ namespace QuabeDor
         /// <param name="e"></param>
         private void buttonSerialNumber_Click(object sender, EventArgs e)
         {
-            String m = "";
-            String k = "Information";
+            String message = "";
+            String caption = "Information";
 
             // The entered text is shown back for confirmation before anything is written.
-            m = String.Format("Serial Number : {0:0}", textBoxSerialNumber.Text);
+            message = String.Format("Serial Number : {0:0}", textBoxSerialNumber.Text);
 
-            string desktopPath;
+            string folderPath;
             // On the VISTA path the file goes to the public Documents folder; otherwise it goes
             // next to the executable.
             if (QuabeDorDLL.OSName.Equals("VISTA"))
             {
-                desktopPath = Path.Combine(Environment.GetEnvironmentVariable("PUBLIC"), "Documents");
+                folderPath = Path.Combine(Environment.GetEnvironmentVariable("PUBLIC"), "Documents");
             }
             else
             {
-                desktopPath = Application.StartupPath;
+                folderPath = Application.StartupPath;
             }
 
-            if (System.Windows.Forms.MessageBox.Show(m, k, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            if (System.Windows.Forms.MessageBox.Show(message, caption, MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 // The registry is written before the file, so a failed file write still leaves the
                 // registry updated and only shows the error text.
@@ -167,18 +167,18 @@ namespace QuabeDor
 
                 try
                 {
-                    FileStream fs3 = File.Open(desktopPath + "\\_SerialNumber.txt", FileMode.Create);
+                    FileStream fileStream = File.Open(folderPath + "\\_SerialNumber.txt", FileMode.Create);
                     // Encoding.Default writes with the system ANSI code page, and FileMode.Create
                     // replaces any earlier file.
-                    StreamWriter sw3 = new StreamWriter(fs3, Encoding.Default);
+                    StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.Default);
 
-                    sw3.WriteLine(textBoxSerialNumber.Text);
+                    streamWriter.WriteLine(textBoxSerialNumber.Text);
 
-                    sw3.Close();
+                    streamWriter.Close();
                 }
-                catch (Exception ex3)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(ex3.Message);
+                    MessageBox.Show(ex.Message);
                 }
 
                 // The dialog is closed after a confirmed write even if the file write failed.

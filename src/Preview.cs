@@ -8,13 +8,13 @@ using System.IO;
 namespace QuabeDor
 {
     /// <summary>
-    /// Borderless photo preview with a return button (bgBox1) and a delete button (bgBox2).
+    /// Borderless photo preview with a return button and a delete button.
     /// </summary>
     public class Preview : Form
     {
         PictureBox pictureBox1;   // control for displaying the bitmap
-        BGBox bgBox1;
-        BGBox bgBox2;
+        BGBox bgBoxReturn;
+        BGBox bgBoxDelete;
         /// <summary>
         /// Static, so other forms can check it. Only the bitmap constructor sets it, and either
         /// button clears it.
@@ -48,7 +48,7 @@ namespace QuabeDor
             IsCameraPreviewing = true;
         }
 
-        public void button1_Click(object sender, EventArgs e)
+        public void bgBoxReturn_Click(object sender, EventArgs e)
         {
             IsCameraPreviewing = false;
             if (FormCamera.bitmap != null)
@@ -58,7 +58,7 @@ namespace QuabeDor
             this.Close();
         }
 
-        public void button2_Click(object sender, EventArgs e)
+        public void bgBoxDelete_Click(object sender, EventArgs e)
         {
             IsCameraPreviewing = false;
             isdelete = true;
@@ -101,11 +101,11 @@ namespace QuabeDor
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Preview));
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.bgBox1 = new GUIComponentLib.BGBox();
-            this.bgBox2 = new GUIComponentLib.BGBox();
+            this.bgBoxReturn = new GUIComponentLib.BGBox();
+            this.bgBoxDelete = new GUIComponentLib.BGBox();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bgBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bgBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bgBoxReturn)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bgBoxDelete)).BeginInit();
             this.SuspendLayout();
             // 
             // pictureBox1
@@ -117,41 +117,41 @@ namespace QuabeDor
             this.pictureBox1.TabIndex = 0;
             this.pictureBox1.TabStop = false;
             // 
-            // bgBox1
+            // bgBoxReturn
             // 
-            this.bgBox1.BackColor = System.Drawing.Color.Transparent;
-            this.bgBox1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("bgBox1.BackgroundImage")));
-            this.bgBox1.BackgroundImageMode = GUIComponentLib.ImageOperationMode.Stretch;
-            this.bgBox1.BoxGroup = null;
-            this.bgBox1.Image = ((System.Drawing.Image)(resources.GetObject("bgBox1.Image")));
-            this.bgBox1.Index = 0;
-            this.bgBox1.Location = new System.Drawing.Point(80, 10);
-            this.bgBox1.Name = "bgBox1";
-            this.bgBox1.Selected = false;
-            this.bgBox1.SelectedBackgroundPicture = null;
-            this.bgBox1.Size = new System.Drawing.Size(54, 36);
-            this.bgBox1.TabIndex = 3;
-            this.bgBox1.TabStop = false;
-            this.bgBox1.UnselectedBackgroundPicture = global::QuabeDor.Properties.Resources.EN_Camera_Return;
-            this.bgBox1.Click += new System.EventHandler(this.button1_Click);
+            this.bgBoxReturn.BackColor = System.Drawing.Color.Transparent;
+            this.bgBoxReturn.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("bgBoxReturn.BackgroundImage")));
+            this.bgBoxReturn.BackgroundImageMode = GUIComponentLib.ImageOperationMode.Stretch;
+            this.bgBoxReturn.BoxGroup = null;
+            this.bgBoxReturn.Image = ((System.Drawing.Image)(resources.GetObject("bgBoxReturn.Image")));
+            this.bgBoxReturn.Index = 0;
+            this.bgBoxReturn.Location = new System.Drawing.Point(80, 10);
+            this.bgBoxReturn.Name = "bgBoxReturn";
+            this.bgBoxReturn.Selected = false;
+            this.bgBoxReturn.SelectedBackgroundPicture = null;
+            this.bgBoxReturn.Size = new System.Drawing.Size(54, 36);
+            this.bgBoxReturn.TabIndex = 3;
+            this.bgBoxReturn.TabStop = false;
+            this.bgBoxReturn.UnselectedBackgroundPicture = global::QuabeDor.Properties.Resources.EN_Camera_Return;
+            this.bgBoxReturn.Click += new System.EventHandler(this.bgBoxReturn_Click);
             // 
-            // bgBox2
+            // bgBoxDelete
             // 
-            this.bgBox2.BackColor = System.Drawing.Color.Transparent;
-            this.bgBox2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("bgBox2.BackgroundImage")));
-            this.bgBox2.BackgroundImageMode = GUIComponentLib.ImageOperationMode.Stretch;
-            this.bgBox2.BoxGroup = null;
-            this.bgBox2.Image = ((System.Drawing.Image)(resources.GetObject("bgBox2.Image")));
-            this.bgBox2.Index = 0;
-            this.bgBox2.Location = new System.Drawing.Point(10, 10);
-            this.bgBox2.Name = "bgBox2";
-            this.bgBox2.Selected = false;
-            this.bgBox2.SelectedBackgroundPicture = global::QuabeDor.Properties.Resources.EN_Camera_Delete;
-            this.bgBox2.Size = new System.Drawing.Size(54, 36);
-            this.bgBox2.TabIndex = 4;
-            this.bgBox2.TabStop = false;
-            this.bgBox2.UnselectedBackgroundPicture = global::QuabeDor.Properties.Resources.EN_Camera_Delete;
-            this.bgBox2.Click += new System.EventHandler(this.button2_Click);
+            this.bgBoxDelete.BackColor = System.Drawing.Color.Transparent;
+            this.bgBoxDelete.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("bgBoxDelete.BackgroundImage")));
+            this.bgBoxDelete.BackgroundImageMode = GUIComponentLib.ImageOperationMode.Stretch;
+            this.bgBoxDelete.BoxGroup = null;
+            this.bgBoxDelete.Image = ((System.Drawing.Image)(resources.GetObject("bgBoxDelete.Image")));
+            this.bgBoxDelete.Index = 0;
+            this.bgBoxDelete.Location = new System.Drawing.Point(10, 10);
+            this.bgBoxDelete.Name = "bgBoxDelete";
+            this.bgBoxDelete.Selected = false;
+            this.bgBoxDelete.SelectedBackgroundPicture = global::QuabeDor.Properties.Resources.EN_Camera_Delete;
+            this.bgBoxDelete.Size = new System.Drawing.Size(54, 36);
+            this.bgBoxDelete.TabIndex = 4;
+            this.bgBoxDelete.TabStop = false;
+            this.bgBoxDelete.UnselectedBackgroundPicture = global::QuabeDor.Properties.Resources.EN_Camera_Delete;
+            this.bgBoxDelete.Click += new System.EventHandler(this.bgBoxDelete_Click);
             // 
             // Preview
             // 
@@ -159,8 +159,8 @@ namespace QuabeDor
             this.BackColor = System.Drawing.Color.Black;
             this.BackgroundImage = global::QuabeDor.Properties.Resources.EN_Background_Camera;
             this.ClientSize = new System.Drawing.Size(460, 400);
-            this.Controls.Add(this.bgBox2);
-            this.Controls.Add(this.bgBox1);
+            this.Controls.Add(this.bgBoxDelete);
+            this.Controls.Add(this.bgBoxReturn);
             this.Controls.Add(this.pictureBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Preview";
@@ -168,8 +168,8 @@ namespace QuabeDor
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Image Preview";
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bgBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bgBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bgBoxReturn)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bgBoxDelete)).EndInit();
             this.ResumeLayout(false);
 
         }

@@ -98,13 +98,13 @@ namespace QuabeDor.Tests
         {
             Registry.RegistryWrite("CameraShowPreview", "True");
             FormCamera camera = OpenCamera();
-            WhileModal(() => Click(Box(camera, "bgBoxMainSnapshot")), () => Click(Get<BGBox>(OpenForm<Preview>(), "bgBox1")));
+            WhileModal(() => Click(Box(camera, "bgBoxMainSnapshot")), () => Click(Get<BGBox>(OpenForm<Preview>(), "bgBoxReturn")));
             Assert.Single(Snapshots());
             Assert.False(Preview.IsCameraPreviewing);
             Assert.Null(OpenForm<Preview>());
             Assert.True(camera.Enabled);
 
-            WhileModal(() => Click(Box(camera, "bgBoxMainSnapshot")), () => Click(Get<BGBox>(OpenForm<Preview>(), "bgBox2")));
+            WhileModal(() => Click(Box(camera, "bgBoxMainSnapshot")), () => Click(Get<BGBox>(OpenForm<Preview>(), "bgBoxDelete")));
             Assert.Single(Snapshots());
             Assert.Null(OpenForm<Preview>());
             Assert.True(camera.Enabled);
