@@ -391,9 +391,8 @@ namespace QuabeDor
                 // Rotate180FlipX gives the same result as a vertical flip, which turns the grabbed
                 // rows upright.
                 b.RotateFlip(RotateFlipType.Rotate180FlipX);
-                Image img = (Image)(b);
 
-                cam.CurrentImage = img;
+                cam.CurrentImage = b;
                 pictureName = Path.Combine(pictureFolder, pictureFilename);
 
                 // The JPEG is saved from the copy read back from the clipboard, not from b, so the
@@ -403,7 +402,7 @@ namespace QuabeDor
                 myImageCodecInfo = GetEncoderInfo("image/jpeg");
                 myEncoder = System.Drawing.Imaging.Encoder.Quality;
                 // The quality is 30, 50, 80 or 100, as set by InitializePicQuality.
-                myEncoderParameter = new EncoderParameter(myEncoder, (long)VIDEOQUALITY);
+                myEncoderParameter = new EncoderParameter(myEncoder, VIDEOQUALITY);
                 myEncoderParameters.Param[0] = myEncoderParameter;
                 Clipboard.GetImage().Save(pictureName, myImageCodecInfo, myEncoderParameters);
 

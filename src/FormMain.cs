@@ -594,8 +594,7 @@ namespace QuabeDor
                     break;
                 case WM_POWERBROADCAST:
                 {
-                    IntPtr WParameter = m.WParam;
-                    int parameter = (int)WParameter;
+                    int parameter = (int)m.WParam;
                     switch (parameter)
                     {
                         case PBT_APMSTANDBY:
@@ -659,8 +658,7 @@ namespace QuabeDor
                         case PBT_POWERSETTINGCHANGE:
                             this.timeOfClearBrightnessCount = 3;
                             QuabeDorDLL.POWERBROADCAST_SETTING ps =
-                                     new QuabeDorDLL.POWERBROADCAST_SETTING();
-                            ps = (QuabeDorDLL.POWERBROADCAST_SETTING)Marshal.PtrToStructure(m.LParam,
+                                     (QuabeDorDLL.POWERBROADCAST_SETTING)Marshal.PtrToStructure(m.LParam,
                                      typeof(QuabeDorDLL.POWERBROADCAST_SETTING));
 
                             // This converts the power-setting percentage into a brightness level
@@ -670,10 +668,10 @@ namespace QuabeDor
                                 parameter = 8;
                             else
 							{
-                                parameter = ((int)ps.Data) / 10;
+                                parameter = ps.Data / 10;
                             }
                             
-                            QuabeDorDLL.BrightnessFromPowerManagement(((uint)parameter));
+                            QuabeDorDLL.BrightnessFromPowerManagement((uint)parameter);
                             break;
                     }
                 }
@@ -1189,7 +1187,7 @@ namespace QuabeDor
                     catch { }
                     break;
                 default:
-                    if (!(APName == null))
+                    if (APName != null)
                     {
                         fileName = APName;
                     }
@@ -1524,8 +1522,7 @@ namespace QuabeDor
             BGBox bgBoxConfigPerformance = (BGBox)sender;
             bgBoxConfigPerformance.Selected = true;
             // The preset name is always written under the "Config" key, index 6.
-            registryHandler.RegistryWrite( (string)this.INMapping_FunctionButton[ (this.bgBoxFunctionButtonConfig ==
-                    this.selectingFunctionButton)?6:6],(string)this.INMapping_ConfigPerformance[ bgBoxConfigPerformance.Index ] );
+            registryHandler.RegistryWrite( (string)this.INMapping_FunctionButton[ 6 ], (string)this.INMapping_ConfigPerformance[ bgBoxConfigPerformance.Index ] );
             // Each preset writes its brightness level for the current power source, then applies
             // the level and the screen-off time: Extreme is 8/0, High 5/900, Office 3/300 and
             // Saving 0/60. PowerManagement only opens the control panel.

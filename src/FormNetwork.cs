@@ -384,7 +384,7 @@ namespace QuabeDor
             }
             else 
             {
-                BGPanelSelect = (BGPanel)sender;
+                BGPanelSelect = bgPanel;
             }
         }
 

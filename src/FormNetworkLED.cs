@@ -441,7 +441,7 @@ namespace QuabeDor
                 return;
             }
             //选中当前面板
-            BGPanelSelect = (BGPanel)sender;
+            BGPanelSelect = localPanel;
         }
         #region 设置BIOS状态
         /// <summary>
